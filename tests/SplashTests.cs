@@ -1,4 +1,4 @@
-// Runs the start and checks its three jobs in what it prints.
+// Runs the start and checks the fade, the tip and the load in what it prints.
 using System;
 using System.Linq;
 using Xunit;
